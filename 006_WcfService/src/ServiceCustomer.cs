@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using Common.Core.Utility;
+using Common.Data;
+using Domain.Server;
+namespace WcfService
+{
+    public class ServiceCustomer : IServiceCustomer
+    {
+        CustomerDAO _customerDao;
+        NHibernateUtility _NHUtility;
+        MyValidator _myValidator;
+
+        public ServiceCustomer()
+        {
+            _NHUtility = new NHibernateUtility();
+            _customerDao = new CustomerDAO(_NHUtility.GetSession());
+        }
+
+        public Domain.Server.Customer GetCustomer(SysUser user,int customerId)
+        {
+            Domain.Server.Customer vo = new Domain.Server.Customer();
+            vo = _customerDao.GetCustomerById(customerId);
+            return vo;
+        }
+
+        
+        public IList<Domain.Server.Customer> GetAll(SysUser user)
+        {
+            IList<Domain.Server.Customer> list = _customerDao.GetAll();
+            return list;
+        }
+
+        public void Add(SysUser user ,Domain.Server.Customer customer)
+        {
+      
+            _customerDao.CreateCustomer(customer);
+        }
+
+        public string SayHello(SysUser sysUser)
+        {
+            _myValidator = (MyValidator)OperationContext.Current.Host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator;
+            return string.Format("hello,{0},your password is {1}\n{2}{3}",sysUser.UserName,sysUser.Password,_myValidator.UserName,_myValidator.Password);
+        }
+
+    }
+}
