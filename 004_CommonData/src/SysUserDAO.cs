@@ -13,9 +13,9 @@ namespace Common.Data
          Session = session;
       }
 
-      public void AddSysUser(Customer customer)
+      public void AddSysUser(SysUser sysUser)
       {
-         Session.Save(customer);
+         Session.Save(sysUser);
          // Flush sends the pending insert to the database now instead of waiting for commit.
          Session.Flush();
       }
