@@ -43,7 +43,7 @@ public class ServiceTests : IDisposable
       service.EndAdd(service.BeginAdd(user, new Customer { CustomerName = "Carol", CustomerCode = code }, null, null));
       Customer added = service.EndGetAll(service.BeginGetAll(user, null, null)).Single(c => c.CustomerCode == code);
       Assert.Equal("Carol", service.EndGetCustomer(service.BeginGetCustomer(user, added.CustomerId, null, null)).CustomerName);
-      Assert.Equal("hello,Carol,your password is given\nsvc-loginsvc-pw", service.EndSayHello(service.BeginSayHello(user, null, null)));
+      Assert.Equal("hello,Carol\nsvc-login", service.EndSayHello(service.BeginSayHello(user, null, null)));
    }
 
    [Fact]
@@ -58,6 +58,6 @@ public class ServiceTests : IDisposable
    {
       var service = Channel<Silverlight.ServiceCustomer1.IServiceCustomer>("svc-pw");
       var user = new Silverlight.ServiceCustomer1.SysUser { UserName = "Dan", Password = "p" };
-      Assert.StartsWith("hello,Dan,your password is p", service.EndSayHello(service.BeginSayHello(user, null, null)));
+      Assert.Equal("hello,Dan\nsvc-login", service.EndSayHello(service.BeginSayHello(user, null, null)));
    }
 }

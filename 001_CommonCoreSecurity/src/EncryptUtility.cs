@@ -71,7 +71,7 @@ namespace Common.Core.Security
 				inputByteArray = Encoding.UTF8.GetBytes(data);
 
 				desCSP.Key = Encoding.ASCII.GetBytes(KEY_64.Substring(0, 8));
-				desCSP.IV = Encoding.ASCII.GetBytes(KEY_64);
+				desCSP.IV = Encoding.ASCII.GetBytes(KEY_64.Substring(0, 8));
 				MemoryStream mStream = new MemoryStream();
 				using (CryptoStream cStream = new CryptoStream(mStream, desCSP.CreateEncryptor(), CryptoStreamMode.Write))
 				{
@@ -94,7 +94,7 @@ namespace Common.Core.Security
 			using (DESCryptoServiceProvider desCSP = new DESCryptoServiceProvider())
 			{
 				desCSP.Key = Encoding.ASCII.GetBytes(KEY_64.Substring(0, 8));
-				desCSP.IV = Encoding.ASCII.GetBytes(KEY_64);
+				desCSP.IV = Encoding.ASCII.GetBytes(KEY_64.Substring(0, 8));
 				MemoryStream mStream = new MemoryStream();
 
 				using (CryptoStream cStream = new CryptoStream(mStream, desCSP.CreateDecryptor(), CryptoStreamMode.Write))

@@ -7,12 +7,11 @@ using Common.Data;
 namespace WcfService
 {
     /// <summary>
-    /// Accepts only a login and password that a SysUser row holds, and keeps the last accepted pair.
+    /// Accepts only a login and password that a SysUser row holds, and keeps the last accepted login.
     /// </summary>
     public class MyValidator : UserNamePasswordValidator
     {
         public string UserName { get; set; }
-        public string Password { get; set; }
 
         public override void Validate(string userName, string password)
         {
@@ -22,7 +21,6 @@ namespace WcfService
                     throw new SecurityTokenValidationException("Unknown login or wrong password");
             }
             UserName = userName;
-            Password = password;
         }
     }
 }

@@ -40,7 +40,7 @@ namespace WcfService
         public string SayHello(SysUser sysUser)
         {
             _myValidator = (MyValidator)OperationContext.Current.Host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator;
-            return string.Format("hello,{0},your password is {1}\n{2}{3}",sysUser.UserName,sysUser.Password,_myValidator.UserName,_myValidator.Password);
+            return string.Format("hello,{0}\n{1}",sysUser.UserName,_myValidator.UserName);
         }
 
     }
