@@ -19,16 +19,13 @@ namespace WcfService
 
         public Domain.Server.Customer GetCustomer(SysUser user,int customerId)
         {
-            Domain.Server.Customer vo = new Domain.Server.Customer();
-            vo = _customerDao.GetCustomerById(customerId);
-            return vo;
+            return _customerDao.GetCustomerById(customerId);
         }
 
         
         public IList<Domain.Server.Customer> GetAll(SysUser user)
         {
-            IList<Domain.Server.Customer> list = _customerDao.GetAll();
-            return list;
+            return _customerDao.GetAll();
         }
 
         public void Add(SysUser user ,Domain.Server.Customer customer)
